@@ -30,7 +30,7 @@ namespace TortaVia.NetTrmp.Audit.Model
             this._add_date = DateTime.Now;
             this._modify_emp_id = string.Empty;
             this._modify_date = null;
-            this._del_sign = 0; ;
+            this._del_sign = 0;
 			this._del_emp_id = string.Empty;
         }
 		#region Model
