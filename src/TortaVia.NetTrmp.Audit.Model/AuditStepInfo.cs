@@ -145,8 +145,7 @@ namespace TortaVia.NetTrmp.Audit.Model
 			{
 				for (int n = 0; n < rowsCount; n++)
 				{
-					DataRow dr = dt.Rows[n];
-                    modelList.Add(DataRowToModel(dr));
+                    modelList.Add(DataRowToModel(dt.Rows[n]));
 				}
 			}
 			return modelList;
