@@ -207,7 +207,7 @@ namespace TortaVia.NetTrmp.Audit.Model
             this.TableName = string.Empty;
             this.KeyName = string.Empty;
             this.AuditName = "AuditState";
-            this.AuditValue = 4;
+            this.AuditValue = (int)Constants.StepResult.ToAudit;
             this.YearInfo = DateTime.Now.Year;
         }
 
